@@ -1,0 +1,403 @@
+using System;
+using System.Linq.Expressions;
+using UnityEngine;
+using UnityEngine.Scripting;
+using Unity.VisualScripting;
+using Unity.VisualScripting.FullSerializer;
+namespace Unity.VisualScripting.Generated.Aot
+{
+    public partial class AotStubs
+    {
+        /// <summary>
+        /// Preserve keeps this stub through code stripping, so the operator and generic invoker it
+        /// names stay in ahead-of-time builds, where visual scripts cannot generate them at
+        /// runtime.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_InputValidator_op_Inequality()
+        {
+            // The arguments are typed as UnityEngine.Object because the operators are declared
+            // there and the TMP types inherit them. The stub's name only records which type it
+            // covers.
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            // Using the operator directly makes the build keep its compiled body.
+            bool invokeResult = arg0 != arg1;
+            // Constructing the invoker forces this exact generic instantiation to be compiled,
+            // because an ahead-of-time build cannot create it later.
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            // Both Invoke overloads are called so that the form with arguments and the empty form
+            // each get compiled code.
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
+        }
+
+        /// <summary>
+        /// Implicit bool on UnityEngine.Object is false for null and for destroyed objects. A
+        /// one-argument invoker covers it.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            // A null variable exercises the conversion without needing a live object.
+            bool invokeResult = (bool)arg0;
+            var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker1.Invoke(null, arg0);
+            invoker1.Invoke(null);
+        }
+
+        /// <summary>
+        /// Unity's overloaded equality also counts a destroyed object as equal to null, which plain
+        /// reference comparison would not.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 == arg1;
+            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            // The target is null because these operators are static and have no instance.
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
+        }
+
+        /// <summary>
+        /// Inequality needs its own stub, since it is a separate operator method and not derived
+        /// from equality.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker3.Invoke(null, arg0, arg1);
+            invoker3.Invoke(null);
+        }
+
+        /// <summary>
+        /// The scrollbar event handler has the same bool, equality and inequality set, each kept by
+        /// its own preserved stub.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            bool invokeResult = (bool)arg0;
+            // Each stub makes its own invoker, and the number in the name only keeps the locals
+            // distinct.
+            var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker4.Invoke(null, arg0);
+            invoker4.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 == arg1;
+            var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker5.Invoke(null, arg0, arg1);
+            invoker5.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker6.Invoke(null, arg0, arg1);
+            invoker6.Invoke(null);
+        }
+
+        /// <summary>
+        /// Selection caret set. Removing one of the three would leave that operator unavailable to
+        /// graphs in builds.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_SelectionCaret_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            bool invokeResult = (bool)arg0;
+            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker7.Invoke(null, arg0);
+            invoker7.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SelectionCaret_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 == arg1;
+            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker8.Invoke(null, arg0, arg1);
+            invoker8.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SelectionCaret_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker9.Invoke(null, arg0, arg1);
+            invoker9.Invoke(null);
+        }
+
+        /// <summary>
+        /// Settings is an asset, yet its bool test and comparisons still go through
+        /// UnityEngine.Object.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_Settings_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            bool invokeResult = (bool)arg0;
+            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker10.Invoke(null, arg0);
+            invoker10.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_Settings_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 == arg1;
+            var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker11.Invoke(null, arg0, arg1);
+            invoker11.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_Settings_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker12.Invoke(null, arg0, arg1);
+            invoker12.Invoke(null);
+        }
+
+        /// <summary>
+        /// Sprite animator set. Graphs that compare it against null rely on these stubs in
+        /// ahead-of-time builds.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_SpriteAnimator_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            bool invokeResult = (bool)arg0;
+            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker13.Invoke(null, arg0);
+            invoker13.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SpriteAnimator_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 == arg1;
+            var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker14.Invoke(null, arg0, arg1);
+            invoker14.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SpriteAnimator_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker15.Invoke(null, arg0, arg1);
+            invoker15.Invoke(null);
+        }
+
+        /// <summary>
+        /// Sprite asset set. Only the referenced operators and invoker matter, not the values
+        /// passed.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_SpriteAsset_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            bool invokeResult = (bool)arg0;
+            var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker16.Invoke(null, arg0);
+            invoker16.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SpriteAsset_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 == arg1;
+            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker17.Invoke(null, arg0, arg1);
+            invoker17.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SpriteAsset_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker18.Invoke(null, arg0, arg1);
+            invoker18.Invoke(null);
+        }
+
+        /// <summary>
+        /// Style sheet set. It is identical to the others, so a shared change must be applied to
+        /// every stub.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_StyleSheet_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            bool invokeResult = (bool)arg0;
+            var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker19.Invoke(null, arg0);
+            invoker19.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_StyleSheet_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 == arg1;
+            var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker20.Invoke(null, arg0, arg1);
+            invoker20.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_StyleSheet_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker21.Invoke(null, arg0, arg1);
+            invoker21.Invoke(null);
+        }
+
+        /// <summary>
+        /// SubMesh and SubMeshUI keep separate stubs. Their generic instantiations are shared, but
+        /// their names are not.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_SubMesh_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            bool invokeResult = (bool)arg0;
+            var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker22.Invoke(null, arg0);
+            invoker22.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SubMesh_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 == arg1;
+            var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker23.Invoke(null, arg0, arg1);
+            invoker23.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SubMesh_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker24.Invoke(null, arg0, arg1);
+            invoker24.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SubMeshUI_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            bool invokeResult = (bool)arg0;
+            var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker25.Invoke(null, arg0);
+            invoker25.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SubMeshUI_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 == arg1;
+            var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker26.Invoke(null, arg0, arg1);
+            invoker26.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_SubMeshUI_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker27.Invoke(null, arg0, arg1);
+            invoker27.Invoke(null);
+        }
+
+        /// <summary>
+        /// Text set. This base text type closes the list of preserved operators.
+        /// </summary>
+        [Preserve]
+        public static void TMPro_TMP_Text_op_Implicit()
+        {
+            UnityEngine.Object arg0 = null;
+            bool invokeResult = (bool)arg0;
+            var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker28.Invoke(null, arg0);
+            invoker28.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_Text_op_Equality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            // As in the other stubs, a destroyed text component compares equal to null here.
+            bool invokeResult = arg0 == arg1;
+            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker29.Invoke(null, arg0, arg1);
+            invoker29.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_TMP_Text_op_Inequality()
+        {
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            bool invokeResult = arg0 != arg1;
+            var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker30.Invoke(null, arg0, arg1);
+            invoker30.Invoke(null);
+        }
+    }
+}
