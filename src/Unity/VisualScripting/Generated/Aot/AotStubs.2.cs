@@ -15,8 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// operator and the invoker's closed generic type are built into the player. Preserve on the
     /// class keeps the type itself when unreferenced code is stripped.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve on each method keeps the stub although nothing in this file calls it. If the

@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the operator.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub has the same two halves. It first uses the operator directly so the operator
