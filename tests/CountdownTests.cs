@@ -1,0 +1,48 @@
+using System.Reflection;
+using Xunit;
+
+namespace UnityUtilities.Tests {
+
+	public class CountdownTests {
+
+		/// <summary>
+		/// Loads a countdown the way Unity's serializer does: it writes the private field, then
+		/// calls back.
+		/// </summary>
+		static T Load<T> ( T countdown, float time ) where T : CountdownProperty {
+			typeof(CountdownProperty).GetField("time", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(countdown, time);
+			countdown.OnAfterDeserialize();
+			return countdown;
+		}
+
+		[Fact]
+		public void OnceFiresOnTheFrameItRunsOutAndThenStays () {
+			var countdown = Load(new CountdownPropertyOnce(), 2);
+			Assert.False(countdown.Tick(1.5f));
+			Assert.True(countdown.Tick(0.6f));
+			Assert.False(countdown.Tick(5));
+		}
+
+		[Fact]
+		public void LoopFiresEveryDurationCarryingTheOvershoot () {
+			var countdown = Load(new CountdownPropertyLoop(), 2);
+			Assert.False(countdown.Tick(1));
+			Assert.True(countdown.Tick(1));
+			Assert.False(countdown.Tick(1.5f));
+			Assert.True(countdown.Tick(0.5f));
+		}
+
+		[Fact]
+		public void OnlyTheFirstLoadOfAnInstanceResets () {
+			var running = Load(new CountdownPropertyOnce(), 2);
+			Assert.False(running.Tick(1.5f));
+			Load(running, 2);
+			Assert.True(running.Tick(0.6f));
+
+			var fresh = Load(new CountdownPropertyOnce(), 2);
+			Assert.True(fresh.Tick(2));
+		}
+
+	}
+
+}
