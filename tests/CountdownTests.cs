@@ -1,19 +1,9 @@
-using System.Reflection;
 using Xunit;
+using static UnityUtilities.Example.Program;
 
 namespace UnityUtilities.Tests {
 
 	public class CountdownTests {
-
-		/// <summary>
-		/// Loads a countdown the way Unity's serializer does: it writes the private field, then
-		/// calls back.
-		/// </summary>
-		static T Load<T> ( T countdown, float time ) where T : CountdownProperty {
-			typeof(CountdownProperty).GetField("time", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(countdown, time);
-			countdown.OnAfterDeserialize();
-			return countdown;
-		}
 
 		[Fact]
 		public void OnceFiresOnTheFrameItRunsOutAndThenStays () {
@@ -30,6 +20,8 @@ namespace UnityUtilities.Tests {
 			Assert.True(countdown.Tick(1));
 			Assert.False(countdown.Tick(1.5f));
 			Assert.True(countdown.Tick(0.5f));
+			Assert.True(countdown.Tick(2.5f));
+			Assert.True(countdown.Tick(1.5f));
 		}
 
 		[Fact]
