@@ -11,6 +11,10 @@ namespace UnityUtilities.Tests {
 			Assert.False(countdown.Tick(1.5f));
 			Assert.True(countdown.Tick(0.6f));
 			Assert.False(countdown.Tick(5));
+
+			var immediate = Load(new CountdownPropertyOnce(), 0);
+			Assert.True(immediate.Tick(0.1f));
+			Assert.False(immediate.Tick(0.1f));
 		}
 
 		[Fact]

@@ -6,6 +6,7 @@ namespace UnityUtilities {
 
 		readonly bool loop;
 		float timeLeft;
+		bool finished;
 
 		/// <summary>
 		/// This is asked at every start of a round, so a duration that changes takes effect on the
@@ -22,19 +23,21 @@ namespace UnityUtilities {
 
 		public void Reset () {
 			timeLeft = CalculateDurationDelegate();
+			finished = false;
 		}
 
 		/// <summary>
 		/// A looping countdown carries the overshoot into its next round, so it fires once per
-		/// duration of summed frames. A finished countdown that does not loop stays at zero and
-		/// fires no more until the next Reset.
+		/// duration of summed frames. A countdown that does not loop fires once, even from a zero
+		/// duration, then stays at zero and fires no more until the next Reset.
 		/// </summary>
 		public bool Tick ( float deltaTime ) {
-			if (!loop && timeLeft <= 0)
+			if (finished)
 				return false;
 			timeLeft -= deltaTime;
 			if (timeLeft > 0)
 				return false;
+			finished = !loop;
 			timeLeft = loop ? timeLeft + CalculateDurationDelegate() : 0;
 			return true;
 		}
