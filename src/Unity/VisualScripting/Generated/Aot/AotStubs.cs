@@ -68,9 +68,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
         /// <summary>
         /// This covers the implicit conversion from UnityEngine.Object to bool, which a truth test
-        /// on a component compiles to. The scene manager has no such stub. A truth test on it
-        /// depends on one of these stubs keeping the shared operator, since every stub names the
-        /// same operator on UnityEngine.Object.
+        /// on a component compiles to. Every truth-test stub, the scene manager's included, names
+        /// the same operator on UnityEngine.Object.
         /// </summary>
         [Preserve]
         public static void VisualManager_op_Implicit()

@@ -849,8 +849,8 @@ namespace Unity.VisualScripting.Generated.Aot
         }
         
         /// <summary>
-        /// Only the bool conversion is stubbed under this name. It references the same
-        /// UnityEngine.Object operator as the other _op_Implicit stubs.
+        /// The scene manager's bool conversion; its == and != stubs stand in AotStubs.cs. It
+        /// references the same UnityEngine.Object operator as the other _op_Implicit stubs.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void MySceneManager_op_Implicit()
