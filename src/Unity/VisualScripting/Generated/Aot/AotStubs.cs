@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This resolves to the == overload declared on UnityEngine.Object, not to reference
             // equality. That makes the engine operator a visible reference. The result is not
             // read; only the reference matters.
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             // The type arguments are the two operand types followed by the bool result, which is
             // the operator's declared signature. They stay UnityEngine.Object even though the stub
@@ -59,7 +59,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default(UnityEngine.Object);
             // Like ==, this uses the engine overload on UnityEngine.Object, so a null reference
             // and a destroyed object compare the same way here as in a graph.
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -77,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             // The cast calls the engine's implicit bool operator, which yields false for null and
             // for destroyed objects. For this null operand the result would be false.
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             // Only two type arguments are used: the single operand and the bool result.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             // This truth test gives graphs the engine's notion of "alive", not just "not null". A
             // component that has been destroyed still tests false.
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void BirdMovement_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operands are typed as UnityEngine.Object rather than the movement component.
             // Typing them as the component would still bind to the same engine operator, but the
             // invoker's type arguments must stay as written to match it.
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CameraMovement_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg2 = default(UnityEngine.Object);
             // Under the engine's == overload, a null reference compared with a destroyed object is
             // true. Graph comparisons therefore follow that rule, not plain reference identity.
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -219,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CaptainMovement_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CrapMovement_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -277,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Info_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void InfoText_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -359,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void _Scripts_Calendar_DataManager_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void _Scripts_Manager_ApplicationManager_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void _Scripts_Manager_ResourceManager_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -472,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void _Scripts_Collectible_Collectible_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -500,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -528,7 +528,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityUtilities_Examples_CountdownExample_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -563,7 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityUtilities_Examples_CountdownPropertyExample_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -587,7 +587,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -598,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityUtilities_Examples_LINQExtensionsExamples_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -622,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityUtilities_Examples_MathHelperExamples_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -645,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityUtilities_Examples_MeshCreatorExample_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -680,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -692,7 +692,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -703,7 +703,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityUtilities_Examples_NoiseOutputValueExample_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -715,7 +715,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -727,7 +727,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 != arg2;
+            _ = arg1 != arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
@@ -738,7 +738,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityUtilities_Examples_RandomBagExample_op_Implicit()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var arg2 = (bool)arg1;
+            _ = (bool)arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1);
@@ -754,7 +754,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             UnityEngine.Object arg2 = default(UnityEngine.Object);
-            var arg3 = arg1 == arg2;
+            _ = arg1 == arg2;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(null, arg1, arg2);
