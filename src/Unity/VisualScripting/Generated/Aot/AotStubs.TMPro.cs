@@ -22,14 +22,14 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             // Using the operator directly makes the build keep its compiled body.
-            bool invokeResult = arg0 != arg1;
+            _ = arg0 != arg1;
             // Constructing the invoker forces this exact generic instantiation to be compiled,
             // because an ahead-of-time build cannot create it later.
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke overloads are called so that the form with arguments and the empty form
             // each get compiled code.
-            invoker0.Invoke(null, arg0, arg1);
-            invoker0.Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -41,10 +41,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             // A null variable exercises the conversion without needing a live object.
-            bool invokeResult = (bool)arg0;
-            var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, arg0);
-            invoker1.Invoke(null);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -56,11 +56,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 == arg1;
-            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The target is null because these operators are static and have no instance.
-            invoker2.Invoke(null, arg0, arg1);
-            invoker2.Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -72,10 +72,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker3.Invoke(null, arg0, arg1);
-            invoker3.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -86,12 +86,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool invokeResult = (bool)arg0;
+            _ = (bool)arg0;
             // Each stub makes its own invoker, and the number in the name only keeps the locals
             // distinct.
-            var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker4.Invoke(null, arg0);
-            invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -99,10 +99,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 == arg1;
-            var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker5.Invoke(null, arg0, arg1);
-            invoker5.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -110,10 +110,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker6.Invoke(null, arg0, arg1);
-            invoker6.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -124,10 +124,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool invokeResult = (bool)arg0;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker7.Invoke(null, arg0);
-            invoker7.Invoke(null);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -135,10 +135,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 == arg1;
-            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker8.Invoke(null, arg0, arg1);
-            invoker8.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -146,10 +146,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker9.Invoke(null, arg0, arg1);
-            invoker9.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -160,10 +160,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool invokeResult = (bool)arg0;
-            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker10.Invoke(null, arg0);
-            invoker10.Invoke(null);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -171,10 +171,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 == arg1;
-            var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker11.Invoke(null, arg0, arg1);
-            invoker11.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -182,10 +182,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker12.Invoke(null, arg0, arg1);
-            invoker12.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -196,10 +196,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool invokeResult = (bool)arg0;
-            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker13.Invoke(null, arg0);
-            invoker13.Invoke(null);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -207,10 +207,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 == arg1;
-            var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker14.Invoke(null, arg0, arg1);
-            invoker14.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -218,10 +218,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker15.Invoke(null, arg0, arg1);
-            invoker15.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -232,10 +232,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool invokeResult = (bool)arg0;
-            var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker16.Invoke(null, arg0);
-            invoker16.Invoke(null);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -243,10 +243,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 == arg1;
-            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker17.Invoke(null, arg0, arg1);
-            invoker17.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -254,10 +254,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker18.Invoke(null, arg0, arg1);
-            invoker18.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -268,10 +268,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool invokeResult = (bool)arg0;
-            var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker19.Invoke(null, arg0);
-            invoker19.Invoke(null);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -279,10 +279,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 == arg1;
-            var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker20.Invoke(null, arg0, arg1);
-            invoker20.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -290,10 +290,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker21.Invoke(null, arg0, arg1);
-            invoker21.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -304,10 +304,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool invokeResult = (bool)arg0;
-            var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker22.Invoke(null, arg0);
-            invoker22.Invoke(null);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -315,10 +315,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 == arg1;
-            var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker23.Invoke(null, arg0, arg1);
-            invoker23.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -326,20 +326,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker24.Invoke(null, arg0, arg1);
-            invoker24.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool invokeResult = (bool)arg0;
-            var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker25.Invoke(null, arg0);
-            invoker25.Invoke(null);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -347,10 +347,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 == arg1;
-            var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker26.Invoke(null, arg0, arg1);
-            invoker26.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -358,10 +358,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker27.Invoke(null, arg0, arg1);
-            invoker27.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -371,10 +371,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Text_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool invokeResult = (bool)arg0;
-            var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker28.Invoke(null, arg0);
-            invoker28.Invoke(null);
+            _ = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -383,10 +383,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             // As in the other stubs, a destroyed text component compares equal to null here.
-            bool invokeResult = arg0 == arg1;
-            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker29.Invoke(null, arg0, arg1);
-            invoker29.Invoke(null);
+            _ = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -394,10 +394,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
-            bool invokeResult = arg0 != arg1;
-            var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker30.Invoke(null, arg0, arg1);
-            invoker30.Invoke(null);
+            _ = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
