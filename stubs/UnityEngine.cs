@@ -14,16 +14,7 @@ namespace UnityEngine {
 
 	}
 
-	public struct Vector2 {
-
-		public float x, y;
-
-		public Vector2 ( float x, float y ) {
-			this.x = x;
-			this.y = y;
-		}
-
-	}
+	public struct Vector2 { }
 
 	public struct Vector3 {
 
@@ -37,18 +28,7 @@ namespace UnityEngine {
 
 	}
 
-	public struct Color {
-
-		public float r, g, b, a;
-
-		public Color ( float r, float g, float b, float a ) {
-			this.r = r;
-			this.g = g;
-			this.b = b;
-			this.a = a;
-		}
-
-	}
+	public struct Color { }
 
 	public interface ISerializationCallbackReceiver {
 
